@@ -1,0 +1,54 @@
+using System;
+using Mars.inPhoto.Core.CommandLine;
+using Mars.inPhoto.Core.Settings;
+using System.Text.RegularExpressions;
+using System.Web.Script.Serialization;
+using Mars.inPhoto.Core.Helpers;
+using Common;
+
+
+namespace Mars.inPhoto.Core.Messaging
+{
+    //Handles incoming CommandLineMessage
+    internal class CommandLineMessageHandler : ICommandLineMessageHandler, IService
+    {
+
+        private readonly System.Lazy<IMessageHandler> handler;
+        private readonly System.Lazy<Profiles.IProfilesService> profilesService;
+        public CommandLineMessageHandler(System.Lazy<IMessageHandler> handler,
+            System.Lazy<Profiles.IProfilesService> profilesService)
+        {
+            this.handler = handler;
+            this.profilesService = profilesService;
+        }
+        public void Handle(CommandLineMessage message)
+        {
+            if (message.CmdLine.Shutdown)
+            {
+                handler.Value.Shutdown();
+                return;
+            }
+
+            if (message.CmdLine.Activate)
+                handler.Value.Activate();
+
+            if (!string.IsNullOrEmpty(message.CmdLine.Profile))
+                profilesService.Value.Apply(message.CmdLine.Profile);
+
+            if (message.CmdLine.WindowMode != Mars.inPhoto.Core.CommandLine.WindowMode.Default)
+            {
+                bool compactMode = message.CmdLine.WindowMode == Core.CommandLine.WindowMode.Compact;
+                handler.Value.SetCompactMode(compactMode);
+            }
+
+            {
+                var activate = !message.CmdLine.Activate;
+                if (message.CmdLine.Twain)
+                    if (activate) handler.Value.SetTwainMode();
+            }
+
+            if (message.CmdLine.Capture)
+                handler.Value.Capture();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using Mars.inPhoto.Core.CommandLine;
+
+namespace Mars.inPhoto.Core.Messaging
+{
+    //Handles incoming CommandLineMessage
+    interface ICommandLineMessageHandler
+    {
+        void Handle(CommandLineMessage message);
+    }
+}

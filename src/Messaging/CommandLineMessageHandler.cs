@@ -1,9 +1,7 @@
 using System;
 using Mars.inPhoto.Core.CommandLine;
-using Mars.inPhoto.Core.Settings;
 using System.Text.RegularExpressions;
 using System.Web.Script.Serialization;
-using Mars.inPhoto.Core.Helpers;
 using Common;
 
 

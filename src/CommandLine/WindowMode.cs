@@ -1,0 +1,7 @@
+namespace Mars.inPhoto.Core.CommandLine {
+    public enum WindowMode {
+        Default,
+        Normal,
+        Compact
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common
+{
+    interface IService
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Mars.inPhoto.Core.Profiles
+{
+    interface IProfilesService
+    {
+        void Apply(string profile);
+    }
+}

@@ -40,9 +40,8 @@ namespace Mars.inPhoto.Core.Messaging
             }
 
             {
-                var activate = !message.CmdLine.Activate;
                 if (message.CmdLine.Twain)
-                    if (activate) handler.Value.SetTwainMode();
+                    handler.Value.SetTwainMode();
             }
 
             if (message.CmdLine.Capture)

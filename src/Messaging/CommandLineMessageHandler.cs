@@ -39,10 +39,8 @@ namespace Mars.inPhoto.Core.Messaging
                 handler.Value.SetCompactMode(compactMode);
             }
 
-            {
-                if (message.CmdLine.Twain)
-                    handler.Value.SetTwainMode();
-            }
+            if (message.CmdLine.Twain)
+                handler.Value.SetTwainMode();
 
             if (message.CmdLine.Capture)
                 handler.Value.Capture();

@@ -33,9 +33,9 @@ namespace Mars.inPhoto.Core.Messaging
             if (!string.IsNullOrEmpty(message.CmdLine.Profile))
                 profilesService.Value.Apply(message.CmdLine.Profile);
 
-            if (message.CmdLine.WindowMode != Mars.inPhoto.Core.CommandLine.WindowMode.Default)
+            if (message.CmdLine.WindowMode != WindowMode.Default)
             {
-                bool compactMode = message.CmdLine.WindowMode == Core.CommandLine.WindowMode.Compact;
+                bool compactMode = message.CmdLine.WindowMode == WindowMode.Compact;
                 handler.Value.SetCompactMode(compactMode);
             }
 
